@@ -25,6 +25,13 @@ public class CarPickTests : IDisposable
         Assert.Equal(new[] { "accord2017" }, Program.Shown(Program.Play(null)));
 
     [Fact]
+    public void ReturnToTheMenuShowsTheNewPick()
+    {
+        Program.Play(3);
+        Assert.Equal(new[] { "camry11" }, Program.Shown(Program.Play(5)));
+    }
+
+    [Fact]
     public void PickOutsideTheNineChangesNoModel() =>
         Assert.Equal(Program.Models, Program.Shown(Program.Play(12)));
 
