@@ -23,8 +23,8 @@ public class DataHandler : UnityEngine.MonoBehaviour
         carSel = 1;
     }
 
-    virtual public void selectCar(int a)
+    virtual public void selectCar(int carNumber)
     {
-        carSel = a;
+        carSel = carNumber;
     }
 }
